@@ -201,6 +201,7 @@ namespace Computational_Knowledge_Engine
             this.Button2.TabIndex = 6;
             this.Button2.Text = "7";
             this.Button2.UseVisualStyleBackColor = false;
+            this.Button2.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button3
             // 
@@ -212,6 +213,7 @@ namespace Computational_Knowledge_Engine
             this.Button3.TabIndex = 6;
             this.Button3.Text = "8";
             this.Button3.UseVisualStyleBackColor = false;
+            this.Button3.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button4
             // 
@@ -223,6 +225,7 @@ namespace Computational_Knowledge_Engine
             this.Button4.TabIndex = 6;
             this.Button4.Text = "9";
             this.Button4.UseVisualStyleBackColor = false;
+            this.Button4.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button5
             // 
@@ -234,6 +237,7 @@ namespace Computational_Knowledge_Engine
             this.Button5.TabIndex = 6;
             this.Button5.Text = "4";
             this.Button5.UseVisualStyleBackColor = false;
+            this.Button5.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button6
             // 
@@ -245,6 +249,7 @@ namespace Computational_Knowledge_Engine
             this.Button6.TabIndex = 6;
             this.Button6.Text = "5";
             this.Button6.UseVisualStyleBackColor = false;
+            this.Button6.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button7
             // 
@@ -256,6 +261,7 @@ namespace Computational_Knowledge_Engine
             this.Button7.TabIndex = 6;
             this.Button7.Text = "6";
             this.Button7.UseVisualStyleBackColor = false;
+            this.Button7.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button8
             // 
@@ -267,6 +273,7 @@ namespace Computational_Knowledge_Engine
             this.Button8.TabIndex = 6;
             this.Button8.Text = "1";
             this.Button8.UseVisualStyleBackColor = false;
+            this.Button8.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button9
             // 
@@ -278,6 +285,7 @@ namespace Computational_Knowledge_Engine
             this.Button9.TabIndex = 6;
             this.Button9.Text = "2";
             this.Button9.UseVisualStyleBackColor = false;
+            this.Button9.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button10
             // 
@@ -289,6 +297,7 @@ namespace Computational_Knowledge_Engine
             this.Button10.TabIndex = 6;
             this.Button10.Text = "3";
             this.Button10.UseVisualStyleBackColor = false;
+            this.Button10.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button11
             // 
@@ -300,6 +309,7 @@ namespace Computational_Knowledge_Engine
             this.Button11.TabIndex = 6;
             this.Button11.Text = "0";
             this.Button11.UseVisualStyleBackColor = false;
+            this.Button11.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button12
             // 
@@ -311,6 +321,7 @@ namespace Computational_Knowledge_Engine
             this.Button12.TabIndex = 6;
             this.Button12.Text = ".";
             this.Button12.UseVisualStyleBackColor = false;
+            this.Button12.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button13
             // 
@@ -322,6 +333,7 @@ namespace Computational_Knowledge_Engine
             this.Button13.TabIndex = 6;
             this.Button13.Text = ",";
             this.Button13.UseVisualStyleBackColor = false;
+            this.Button13.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button14
             // 
@@ -333,6 +345,7 @@ namespace Computational_Knowledge_Engine
             this.Button14.TabIndex = 6;
             this.Button14.Text = "/";
             this.Button14.UseVisualStyleBackColor = false;
+            this.Button14.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button15
             // 
@@ -344,6 +357,7 @@ namespace Computational_Knowledge_Engine
             this.Button15.TabIndex = 6;
             this.Button15.Text = "*";
             this.Button15.UseVisualStyleBackColor = false;
+            this.Button15.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button16
             // 
@@ -355,6 +369,7 @@ namespace Computational_Knowledge_Engine
             this.Button16.TabIndex = 6;
             this.Button16.Text = "-";
             this.Button16.UseVisualStyleBackColor = false;
+            this.Button16.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button17
             // 
@@ -366,6 +381,7 @@ namespace Computational_Knowledge_Engine
             this.Button17.TabIndex = 6;
             this.Button17.Text = "+";
             this.Button17.UseVisualStyleBackColor = false;
+            this.Button17.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button18
             // 
@@ -377,6 +393,7 @@ namespace Computational_Knowledge_Engine
             this.Button18.TabIndex = 6;
             this.Button18.Text = "(";
             this.Button18.UseVisualStyleBackColor = false;
+            this.Button18.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button19
             // 
@@ -388,6 +405,7 @@ namespace Computational_Knowledge_Engine
             this.Button19.TabIndex = 6;
             this.Button19.Text = "[";
             this.Button19.UseVisualStyleBackColor = false;
+            this.Button19.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button20
             // 
@@ -399,6 +417,7 @@ namespace Computational_Knowledge_Engine
             this.Button20.TabIndex = 6;
             this.Button20.Text = "{";
             this.Button20.UseVisualStyleBackColor = false;
+            this.Button20.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button21
             // 
@@ -410,6 +429,7 @@ namespace Computational_Knowledge_Engine
             this.Button21.TabIndex = 6;
             this.Button21.Text = "<";
             this.Button21.UseVisualStyleBackColor = false;
+            this.Button21.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button22
             // 
@@ -421,6 +441,7 @@ namespace Computational_Knowledge_Engine
             this.Button22.TabIndex = 6;
             this.Button22.Text = ")";
             this.Button22.UseVisualStyleBackColor = false;
+            this.Button22.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button23
             // 
@@ -432,6 +453,7 @@ namespace Computational_Knowledge_Engine
             this.Button23.TabIndex = 6;
             this.Button23.Text = "]";
             this.Button23.UseVisualStyleBackColor = false;
+            this.Button23.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button24
             // 
@@ -443,6 +465,7 @@ namespace Computational_Knowledge_Engine
             this.Button24.TabIndex = 6;
             this.Button24.Text = "}";
             this.Button24.UseVisualStyleBackColor = false;
+            this.Button24.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button25
             // 
@@ -454,6 +477,7 @@ namespace Computational_Knowledge_Engine
             this.Button25.TabIndex = 6;
             this.Button25.Text = ">";
             this.Button25.UseVisualStyleBackColor = false;
+            this.Button25.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button26
             // 
@@ -465,6 +489,7 @@ namespace Computational_Knowledge_Engine
             this.Button26.TabIndex = 6;
             this.Button26.Text = "!";
             this.Button26.UseVisualStyleBackColor = false;
+            this.Button26.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button27
             // 
@@ -476,6 +501,7 @@ namespace Computational_Knowledge_Engine
             this.Button27.TabIndex = 6;
             this.Button27.Text = "%";
             this.Button27.UseVisualStyleBackColor = false;
+            this.Button27.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button28
             // 
@@ -487,6 +513,7 @@ namespace Computational_Knowledge_Engine
             this.Button28.TabIndex = 6;
             this.Button28.Text = "^";
             this.Button28.UseVisualStyleBackColor = false;
+            this.Button28.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button29
             // 
@@ -498,6 +525,7 @@ namespace Computational_Knowledge_Engine
             this.Button29.TabIndex = 6;
             this.Button29.Text = "#";
             this.Button29.UseVisualStyleBackColor = false;
+            this.Button29.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button30
             // 
@@ -509,6 +537,7 @@ namespace Computational_Knowledge_Engine
             this.Button30.TabIndex = 6;
             this.Button30.Text = "√";
             this.Button30.UseVisualStyleBackColor = false;
+            this.Button30.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button31
             // 
@@ -520,6 +549,7 @@ namespace Computational_Knowledge_Engine
             this.Button31.TabIndex = 6;
             this.Button31.Text = "∞";
             this.Button31.UseVisualStyleBackColor = false;
+            this.Button31.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button32
             // 
@@ -531,6 +561,7 @@ namespace Computational_Knowledge_Engine
             this.Button32.TabIndex = 6;
             this.Button32.Text = "∫";
             this.Button32.UseVisualStyleBackColor = false;
+            this.Button32.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button33
             // 
@@ -542,6 +573,7 @@ namespace Computational_Knowledge_Engine
             this.Button33.TabIndex = 6;
             this.Button33.Text = "=";
             this.Button33.UseVisualStyleBackColor = false;
+            this.Button33.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button34
             // 
@@ -553,6 +585,7 @@ namespace Computational_Knowledge_Engine
             this.Button34.TabIndex = 6;
             this.Button34.Text = "∑";
             this.Button34.UseVisualStyleBackColor = false;
+            this.Button34.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button35
             // 
@@ -564,6 +597,7 @@ namespace Computational_Knowledge_Engine
             this.Button35.TabIndex = 6;
             this.Button35.Text = "π";
             this.Button35.UseVisualStyleBackColor = false;
+            this.Button35.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button36
             // 
@@ -575,6 +609,7 @@ namespace Computational_Knowledge_Engine
             this.Button36.TabIndex = 6;
             this.Button36.Text = "θ";
             this.Button36.UseVisualStyleBackColor = false;
+            this.Button36.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button37
             // 
@@ -586,6 +621,7 @@ namespace Computational_Knowledge_Engine
             this.Button37.TabIndex = 6;
             this.Button37.Text = "?";
             this.Button37.UseVisualStyleBackColor = false;
+            this.Button37.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button38
             // 
@@ -597,6 +633,7 @@ namespace Computational_Knowledge_Engine
             this.Button38.TabIndex = 6;
             this.Button38.Text = "°";
             this.Button38.UseVisualStyleBackColor = false;
+            this.Button38.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button39
             // 
@@ -608,6 +645,7 @@ namespace Computational_Knowledge_Engine
             this.Button39.TabIndex = 6;
             this.Button39.Text = "'";
             this.Button39.UseVisualStyleBackColor = false;
+            this.Button39.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button40
             // 
@@ -619,6 +657,7 @@ namespace Computational_Knowledge_Engine
             this.Button40.TabIndex = 6;
             this.Button40.Text = "\"";
             this.Button40.UseVisualStyleBackColor = false;
+            this.Button40.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button41
             // 
@@ -630,6 +669,7 @@ namespace Computational_Knowledge_Engine
             this.Button41.TabIndex = 6;
             this.Button41.Text = "∂";
             this.Button41.UseVisualStyleBackColor = false;
+            this.Button41.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button42
             // 
@@ -641,6 +681,7 @@ namespace Computational_Knowledge_Engine
             this.Button42.TabIndex = 6;
             this.Button42.Text = "a";
             this.Button42.UseVisualStyleBackColor = false;
+            this.Button42.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button43
             // 
@@ -652,6 +693,7 @@ namespace Computational_Knowledge_Engine
             this.Button43.TabIndex = 6;
             this.Button43.Text = "i";
             this.Button43.UseVisualStyleBackColor = false;
+            this.Button43.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button44
             // 
@@ -663,6 +705,7 @@ namespace Computational_Knowledge_Engine
             this.Button44.TabIndex = 6;
             this.Button44.Text = "q";
             this.Button44.UseVisualStyleBackColor = false;
+            this.Button44.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button45
             // 
@@ -674,6 +717,7 @@ namespace Computational_Knowledge_Engine
             this.Button45.TabIndex = 6;
             this.Button45.Text = "y";
             this.Button45.UseVisualStyleBackColor = false;
+            this.Button45.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button46
             // 
@@ -685,6 +729,7 @@ namespace Computational_Knowledge_Engine
             this.Button46.TabIndex = 6;
             this.Button46.Text = "b";
             this.Button46.UseVisualStyleBackColor = false;
+            this.Button46.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button48
             // 
@@ -696,6 +741,7 @@ namespace Computational_Knowledge_Engine
             this.Button48.TabIndex = 6;
             this.Button48.Text = "j";
             this.Button48.UseVisualStyleBackColor = false;
+            this.Button48.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button49
             // 
@@ -707,6 +753,7 @@ namespace Computational_Knowledge_Engine
             this.Button49.TabIndex = 6;
             this.Button49.Text = "r";
             this.Button49.UseVisualStyleBackColor = false;
+            this.Button49.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button50
             // 
@@ -718,6 +765,7 @@ namespace Computational_Knowledge_Engine
             this.Button50.TabIndex = 6;
             this.Button50.Text = "z";
             this.Button50.UseVisualStyleBackColor = false;
+            this.Button50.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button51
             // 
@@ -729,6 +777,7 @@ namespace Computational_Knowledge_Engine
             this.Button51.TabIndex = 6;
             this.Button51.Text = "c";
             this.Button51.UseVisualStyleBackColor = false;
+            this.Button51.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button53
             // 
@@ -740,6 +789,7 @@ namespace Computational_Knowledge_Engine
             this.Button53.TabIndex = 6;
             this.Button53.Text = "k";
             this.Button53.UseVisualStyleBackColor = false;
+            this.Button53.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button54
             // 
@@ -751,6 +801,7 @@ namespace Computational_Knowledge_Engine
             this.Button54.TabIndex = 6;
             this.Button54.Text = "d";
             this.Button54.UseVisualStyleBackColor = false;
+            this.Button54.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button55
             // 
@@ -762,6 +813,7 @@ namespace Computational_Knowledge_Engine
             this.Button55.TabIndex = 6;
             this.Button55.Text = "s";
             this.Button55.UseVisualStyleBackColor = false;
+            this.Button55.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button56
             // 
@@ -773,6 +825,7 @@ namespace Computational_Knowledge_Engine
             this.Button56.TabIndex = 6;
             this.Button56.Text = "e";
             this.Button56.UseVisualStyleBackColor = false;
+            this.Button56.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button57
             // 
@@ -784,6 +837,7 @@ namespace Computational_Knowledge_Engine
             this.Button57.TabIndex = 6;
             this.Button57.Text = "f";
             this.Button57.UseVisualStyleBackColor = false;
+            this.Button57.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button58
             // 
@@ -795,6 +849,7 @@ namespace Computational_Knowledge_Engine
             this.Button58.TabIndex = 6;
             this.Button58.Text = "l";
             this.Button58.UseVisualStyleBackColor = false;
+            this.Button58.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button59
             // 
@@ -806,6 +861,7 @@ namespace Computational_Knowledge_Engine
             this.Button59.TabIndex = 6;
             this.Button59.Text = "g";
             this.Button59.UseVisualStyleBackColor = false;
+            this.Button59.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button60
             // 
@@ -817,6 +873,7 @@ namespace Computational_Knowledge_Engine
             this.Button60.TabIndex = 6;
             this.Button60.Text = "h";
             this.Button60.UseVisualStyleBackColor = false;
+            this.Button60.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button61
             // 
@@ -828,6 +885,7 @@ namespace Computational_Knowledge_Engine
             this.Button61.TabIndex = 6;
             this.Button61.Text = "t";
             this.Button61.UseVisualStyleBackColor = false;
+            this.Button61.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button62
             // 
@@ -839,6 +897,7 @@ namespace Computational_Knowledge_Engine
             this.Button62.TabIndex = 6;
             this.Button62.Text = "m";
             this.Button62.UseVisualStyleBackColor = false;
+            this.Button62.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button63
             // 
@@ -850,6 +909,7 @@ namespace Computational_Knowledge_Engine
             this.Button63.TabIndex = 6;
             this.Button63.Text = "n";
             this.Button63.UseVisualStyleBackColor = false;
+            this.Button63.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button64
             // 
@@ -861,6 +921,7 @@ namespace Computational_Knowledge_Engine
             this.Button64.TabIndex = 6;
             this.Button64.Text = "o";
             this.Button64.UseVisualStyleBackColor = false;
+            this.Button64.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button65
             // 
@@ -872,6 +933,7 @@ namespace Computational_Knowledge_Engine
             this.Button65.TabIndex = 6;
             this.Button65.Text = "p";
             this.Button65.UseVisualStyleBackColor = false;
+            this.Button65.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button66
             // 
@@ -883,6 +945,7 @@ namespace Computational_Knowledge_Engine
             this.Button66.TabIndex = 6;
             this.Button66.Text = "Space";
             this.Button66.UseVisualStyleBackColor = false;
+            this.Button66.Click += new System.EventHandler(this.Button66_Click);
             // 
             // Button67
             // 
@@ -894,6 +957,7 @@ namespace Computational_Knowledge_Engine
             this.Button67.TabIndex = 6;
             this.Button67.Text = "u";
             this.Button67.UseVisualStyleBackColor = false;
+            this.Button67.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button69
             // 
@@ -905,6 +969,7 @@ namespace Computational_Knowledge_Engine
             this.Button69.TabIndex = 6;
             this.Button69.Text = "v";
             this.Button69.UseVisualStyleBackColor = false;
+            this.Button69.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button70
             // 
@@ -916,6 +981,7 @@ namespace Computational_Knowledge_Engine
             this.Button70.TabIndex = 6;
             this.Button70.Text = "w";
             this.Button70.UseVisualStyleBackColor = false;
+            this.Button70.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button71
             // 
@@ -927,6 +993,7 @@ namespace Computational_Knowledge_Engine
             this.Button71.TabIndex = 6;
             this.Button71.Text = "x";
             this.Button71.UseVisualStyleBackColor = false;
+            this.Button71.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button47
             // 
@@ -985,6 +1052,7 @@ namespace Computational_Knowledge_Engine
             this.Button75.TabIndex = 6;
             this.Button75.Text = "Clear";
             this.Button75.UseVisualStyleBackColor = false;
+            this.Button75.Click += new System.EventHandler(this.Button75_Click);
             // 
             // Button72
             // 
@@ -998,6 +1066,7 @@ namespace Computational_Knowledge_Engine
             this.Button72.TabIndex = 6;
             this.Button72.Text = "Queries";
             this.Button72.UseVisualStyleBackColor = false;
+            this.Button72.Click += new System.EventHandler(this.Button72_Click);
             // 
             // ProgressBar1
             // 
@@ -1016,6 +1085,7 @@ namespace Computational_Knowledge_Engine
             this.Button76.TabIndex = 8;
             this.Button76.Text = "A";
             this.Button76.UseVisualStyleBackColor = false;
+            this.Button76.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button77
             // 
@@ -1027,6 +1097,7 @@ namespace Computational_Knowledge_Engine
             this.Button77.TabIndex = 8;
             this.Button77.Text = "B";
             this.Button77.UseVisualStyleBackColor = false;
+            this.Button77.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button78
             // 
@@ -1038,6 +1109,7 @@ namespace Computational_Knowledge_Engine
             this.Button78.TabIndex = 8;
             this.Button78.Text = "C";
             this.Button78.UseVisualStyleBackColor = false;
+            this.Button78.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button79
             // 
@@ -1049,6 +1121,7 @@ namespace Computational_Knowledge_Engine
             this.Button79.TabIndex = 8;
             this.Button79.Text = "D";
             this.Button79.UseVisualStyleBackColor = false;
+            this.Button79.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button80
             // 
@@ -1060,6 +1133,7 @@ namespace Computational_Knowledge_Engine
             this.Button80.TabIndex = 8;
             this.Button80.Text = "E";
             this.Button80.UseVisualStyleBackColor = false;
+            this.Button80.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button81
             // 
@@ -1071,6 +1145,7 @@ namespace Computational_Knowledge_Engine
             this.Button81.TabIndex = 8;
             this.Button81.Text = "F";
             this.Button81.UseVisualStyleBackColor = false;
+            this.Button81.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button82
             // 
@@ -1082,6 +1157,7 @@ namespace Computational_Knowledge_Engine
             this.Button82.TabIndex = 8;
             this.Button82.Text = "I";
             this.Button82.UseVisualStyleBackColor = false;
+            this.Button82.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button83
             // 
@@ -1093,6 +1169,7 @@ namespace Computational_Knowledge_Engine
             this.Button83.TabIndex = 8;
             this.Button83.Text = "J";
             this.Button83.UseVisualStyleBackColor = false;
+            this.Button83.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button84
             // 
@@ -1104,6 +1181,7 @@ namespace Computational_Knowledge_Engine
             this.Button84.TabIndex = 8;
             this.Button84.Text = "K";
             this.Button84.UseVisualStyleBackColor = false;
+            this.Button84.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button85
             // 
@@ -1115,6 +1193,7 @@ namespace Computational_Knowledge_Engine
             this.Button85.TabIndex = 8;
             this.Button85.Text = "L";
             this.Button85.UseVisualStyleBackColor = false;
+            this.Button85.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button86
             // 
@@ -1126,6 +1205,7 @@ namespace Computational_Knowledge_Engine
             this.Button86.TabIndex = 8;
             this.Button86.Text = "M";
             this.Button86.UseVisualStyleBackColor = false;
+            this.Button86.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button87
             // 
@@ -1137,6 +1217,7 @@ namespace Computational_Knowledge_Engine
             this.Button87.TabIndex = 8;
             this.Button87.Text = "N";
             this.Button87.UseVisualStyleBackColor = false;
+            this.Button87.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button88
             // 
@@ -1148,6 +1229,7 @@ namespace Computational_Knowledge_Engine
             this.Button88.TabIndex = 8;
             this.Button88.Text = "H";
             this.Button88.UseVisualStyleBackColor = false;
+            this.Button88.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button89
             // 
@@ -1159,6 +1241,7 @@ namespace Computational_Knowledge_Engine
             this.Button89.TabIndex = 8;
             this.Button89.Text = "G";
             this.Button89.UseVisualStyleBackColor = false;
+            this.Button89.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button90
             // 
@@ -1170,6 +1253,7 @@ namespace Computational_Knowledge_Engine
             this.Button90.TabIndex = 8;
             this.Button90.Text = "Q";
             this.Button90.UseVisualStyleBackColor = false;
+            this.Button90.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button91
             // 
@@ -1181,6 +1265,7 @@ namespace Computational_Knowledge_Engine
             this.Button91.TabIndex = 8;
             this.Button91.Text = "P";
             this.Button91.UseVisualStyleBackColor = false;
+            this.Button91.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button92
             // 
@@ -1192,6 +1277,7 @@ namespace Computational_Knowledge_Engine
             this.Button92.TabIndex = 8;
             this.Button92.Text = "O";
             this.Button92.UseVisualStyleBackColor = false;
+            this.Button92.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button93
             // 
@@ -1203,6 +1289,7 @@ namespace Computational_Knowledge_Engine
             this.Button93.TabIndex = 8;
             this.Button93.Text = "R";
             this.Button93.UseVisualStyleBackColor = false;
+            this.Button93.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button94
             // 
@@ -1214,6 +1301,7 @@ namespace Computational_Knowledge_Engine
             this.Button94.TabIndex = 8;
             this.Button94.Text = "S";
             this.Button94.UseVisualStyleBackColor = false;
+            this.Button94.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button95
             // 
@@ -1225,6 +1313,7 @@ namespace Computational_Knowledge_Engine
             this.Button95.TabIndex = 8;
             this.Button95.Text = "T";
             this.Button95.UseVisualStyleBackColor = false;
+            this.Button95.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button96
             // 
@@ -1236,6 +1325,7 @@ namespace Computational_Knowledge_Engine
             this.Button96.TabIndex = 8;
             this.Button96.Text = "U";
             this.Button96.UseVisualStyleBackColor = false;
+            this.Button96.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button97
             // 
@@ -1247,6 +1337,7 @@ namespace Computational_Knowledge_Engine
             this.Button97.TabIndex = 8;
             this.Button97.Text = "V";
             this.Button97.UseVisualStyleBackColor = false;
+            this.Button97.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button98
             // 
@@ -1258,6 +1349,7 @@ namespace Computational_Knowledge_Engine
             this.Button98.TabIndex = 8;
             this.Button98.Text = "Y";
             this.Button98.UseVisualStyleBackColor = false;
+            this.Button98.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button99
             // 
@@ -1269,6 +1361,7 @@ namespace Computational_Knowledge_Engine
             this.Button99.TabIndex = 8;
             this.Button99.Text = "X";
             this.Button99.UseVisualStyleBackColor = false;
+            this.Button99.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button100
             // 
@@ -1280,6 +1373,7 @@ namespace Computational_Knowledge_Engine
             this.Button100.TabIndex = 8;
             this.Button100.Text = "W";
             this.Button100.UseVisualStyleBackColor = false;
+            this.Button100.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button101
             // 
@@ -1291,6 +1385,7 @@ namespace Computational_Knowledge_Engine
             this.Button101.TabIndex = 8;
             this.Button101.Text = "Z";
             this.Button101.UseVisualStyleBackColor = false;
+            this.Button101.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button68
             // 
@@ -1387,6 +1482,7 @@ namespace Computational_Knowledge_Engine
             this.Button109.TabIndex = 12;
             this.Button109.Text = "‼";
             this.Button109.UseVisualStyleBackColor = false;
+            this.Button109.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button110
             // 
@@ -1398,6 +1494,7 @@ namespace Computational_Knowledge_Engine
             this.Button110.TabIndex = 12;
             this.Button110.Text = "≠";
             this.Button110.UseVisualStyleBackColor = false;
+            this.Button110.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button111
             // 
@@ -1409,6 +1506,7 @@ namespace Computational_Knowledge_Engine
             this.Button111.TabIndex = 12;
             this.Button111.Text = "≤";
             this.Button111.UseVisualStyleBackColor = false;
+            this.Button111.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button112
             // 
@@ -1420,6 +1518,7 @@ namespace Computational_Knowledge_Engine
             this.Button112.TabIndex = 12;
             this.Button112.Text = "≥";
             this.Button112.UseVisualStyleBackColor = false;
+            this.Button112.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button113
             // 
@@ -1431,6 +1530,7 @@ namespace Computational_Knowledge_Engine
             this.Button113.TabIndex = 12;
             this.Button113.Text = "⋂";
             this.Button113.UseVisualStyleBackColor = false;
+            this.Button113.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button114
             // 
@@ -1442,6 +1542,7 @@ namespace Computational_Knowledge_Engine
             this.Button114.TabIndex = 12;
             this.Button114.Text = "⋃";
             this.Button114.UseVisualStyleBackColor = false;
+            this.Button114.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button115
             // 
@@ -1453,6 +1554,7 @@ namespace Computational_Knowledge_Engine
             this.Button115.TabIndex = 12;
             this.Button115.Text = "⊂";
             this.Button115.UseVisualStyleBackColor = false;
+            this.Button115.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button116
             // 
@@ -1464,6 +1566,7 @@ namespace Computational_Knowledge_Engine
             this.Button116.TabIndex = 12;
             this.Button116.Text = "x'";
             this.Button116.UseVisualStyleBackColor = false;
+            this.Button116.Click += new System.EventHandler(this.Key_Click);
             // 
             // Button117
             // 
@@ -1474,6 +1577,7 @@ namespace Computational_Knowledge_Engine
             this.Button117.TabIndex = 13;
             this.Button117.Text = "Websites";
             this.Button117.UseVisualStyleBackColor = true;
+            this.Button117.Click += new System.EventHandler(this.Button117_Click);
             // 
             // Button118
             // 
@@ -1484,6 +1588,7 @@ namespace Computational_Knowledge_Engine
             this.Button118.TabIndex = 13;
             this.Button118.Text = "Undo";
             this.Button118.UseVisualStyleBackColor = true;
+            this.Button118.Click += new System.EventHandler(this.Button118_Click);
             // 
             // TextBox2
             // 

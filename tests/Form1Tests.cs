@@ -28,5 +28,60 @@ namespace Computational_Knowledge_Engine.Tests
                     Assert.NotNull(button.Image);
             }
         }
+
+        [Fact]
+        public void KeysAndSpaceTypeIntoTheQueryBoxInOrder()
+        {
+            using (var form = ShowForm())
+            {
+                form.Button42.PerformClick(); // a
+                form.Button66.PerformClick(); // Space
+                form.Button17.PerformClick(); // +
+                form.Button30.PerformClick(); // √
+                form.Button116.PerformClick(); // x'
+                Assert.Equal("a +√x'", form.TextBox1.Text);
+                Assert.Equal("", form.TextBox3.Text);
+            }
+        }
+
+        [Fact]
+        public void UndoUndoesTheTypingAndClearEmptiesTheQueryBox()
+        {
+            using (var form = ShowForm())
+            {
+                form.TextBox1.Text = "pi";
+                form.TextBox1.Select(2, 0);
+                form.Button8.PerformClick(); // 1
+                Assert.Equal("pi1", form.TextBox1.Text);
+                form.Button118.PerformClick(); // Undo
+                Assert.Equal("pi", form.TextBox1.Text);
+                form.Button75.PerformClick(); // Clear
+                Assert.Equal("", form.TextBox1.Text);
+            }
+        }
+
+        [Fact]
+        public void WebsitesPointsTheKeyboardAtTheWebsiteBoxAndQueriesBack()
+        {
+            using (var form = ShowForm())
+            {
+                form.TextBox1.Text = "pi";
+                form.TextBox1.Select(2, 0);
+                form.Button117.PerformClick(); // Websites
+                form.Button42.PerformClick(); // a
+                form.Button66.PerformClick(); // Space
+                Assert.Equal("a ", form.TextBox3.Text);
+                form.Button118.PerformClick(); // Undo
+                Assert.Equal("", form.TextBox3.Text);
+                form.Button46.PerformClick(); // b
+                form.Button75.PerformClick(); // Clear
+                Assert.Equal("", form.TextBox3.Text);
+                Assert.Equal("pi", form.TextBox1.Text);
+                form.Button72.PerformClick(); // Queries
+                form.Button51.PerformClick(); // c
+                Assert.Equal("pic", form.TextBox1.Text);
+                Assert.Equal("", form.TextBox3.Text);
+            }
+        }
     }
 }
