@@ -177,6 +177,8 @@ namespace Computational_Knowledge_Engine
             this.WebBrowser1.Name = "WebBrowser1";
             this.WebBrowser1.Size = new System.Drawing.Size(1000, 655);
             this.WebBrowser1.TabIndex = 4;
+            this.WebBrowser1.ProgressChanged += new System.Windows.Forms.WebBrowserProgressChangedEventHandler(this.WebBrowser1_ProgressChanged);
+            this.WebBrowser1.StatusTextChanged += new System.EventHandler(this.WebBrowser1_StatusTextChanged);
             // 
             // Button1
             // 
@@ -190,6 +192,7 @@ namespace Computational_Knowledge_Engine
             this.Button1.TabIndex = 5;
             this.Button1.Text = "Compute!";
             this.Button1.UseVisualStyleBackColor = false;
+            this.Button1.Click += new System.EventHandler(this.Button1_Click);
             // 
             // Button2
             // 
@@ -1007,6 +1010,7 @@ namespace Computational_Knowledge_Engine
             this.Button47.TabIndex = 6;
             this.Button47.Text = "Examples";
             this.Button47.UseVisualStyleBackColor = false;
+            this.Button47.Click += new System.EventHandler(this.Button47_Click);
             // 
             // Button52
             // 
@@ -1018,6 +1022,7 @@ namespace Computational_Knowledge_Engine
             this.Button52.TabIndex = 6;
             this.Button52.Text = "FAQs";
             this.Button52.UseVisualStyleBackColor = false;
+            this.Button52.Click += new System.EventHandler(this.Button52_Click);
             // 
             // Button73
             // 
@@ -1029,6 +1034,7 @@ namespace Computational_Knowledge_Engine
             this.Button73.TabIndex = 6;
             this.Button73.Text = "Gallery";
             this.Button73.UseVisualStyleBackColor = false;
+            this.Button73.Click += new System.EventHandler(this.Button73_Click);
             // 
             // Button74
             // 
@@ -1041,6 +1047,7 @@ namespace Computational_Knowledge_Engine
             this.Button74.TabIndex = 6;
             this.Button74.Text = "Exit";
             this.Button74.UseVisualStyleBackColor = false;
+            this.Button74.Click += new System.EventHandler(this.Button74_Click);
             // 
             // Button75
             // 
@@ -1399,6 +1406,7 @@ namespace Computational_Knowledge_Engine
             this.Button68.TabIndex = 9;
             this.Button68.Text = "Back";
             this.Button68.UseVisualStyleBackColor = false;
+            this.Button68.Click += new System.EventHandler(this.Button68_Click);
             // 
             // Button102
             // 
@@ -1412,6 +1420,7 @@ namespace Computational_Knowledge_Engine
             this.Button102.TabIndex = 9;
             this.Button102.Text = "Forward";
             this.Button102.UseVisualStyleBackColor = false;
+            this.Button102.Click += new System.EventHandler(this.Button102_Click);
             // 
             // Button103
             // 
@@ -1424,6 +1433,7 @@ namespace Computational_Knowledge_Engine
             this.Button103.TabIndex = 9;
             this.Button103.Text = "Home";
             this.Button103.UseVisualStyleBackColor = false;
+            this.Button103.Click += new System.EventHandler(this.Button103_Click);
             // 
             // Button104
             // 
@@ -1436,6 +1446,7 @@ namespace Computational_Knowledge_Engine
             this.Button104.TabIndex = 10;
             this.Button104.Text = "Refresh";
             this.Button104.UseVisualStyleBackColor = false;
+            this.Button104.Click += new System.EventHandler(this.Button104_Click);
             // 
             // Button105
             // 
@@ -1447,6 +1458,7 @@ namespace Computational_Knowledge_Engine
             this.Button105.TabIndex = 10;
             this.Button105.Text = "About";
             this.Button105.UseVisualStyleBackColor = false;
+            this.Button105.Click += new System.EventHandler(this.Button105_Click);
             // 
             // Button106
             // 
@@ -1459,6 +1471,7 @@ namespace Computational_Knowledge_Engine
             this.Button106.TabIndex = 10;
             this.Button106.Text = "Blog";
             this.Button106.UseVisualStyleBackColor = false;
+            this.Button106.Click += new System.EventHandler(this.Button106_Click);
             // 
             // Button108
             // 
@@ -1471,6 +1484,7 @@ namespace Computational_Knowledge_Engine
             this.Button108.TabIndex = 11;
             this.Button108.Text = "Help";
             this.Button108.UseVisualStyleBackColor = false;
+            this.Button108.Click += new System.EventHandler(this.Button108_Click);
             // 
             // Button109
             // 
@@ -1608,6 +1622,7 @@ namespace Computational_Knowledge_Engine
             this.Button119.TabIndex = 15;
             this.Button119.Text = "Go";
             this.Button119.UseVisualStyleBackColor = true;
+            this.Button119.Click += new System.EventHandler(this.Button119_Click);
             // 
             // TextBox3
             // 
@@ -1629,6 +1644,7 @@ namespace Computational_Knowledge_Engine
             this.Button120.TabIndex = 16;
             this.Button120.Text = "WOT";
             this.Button120.UseVisualStyleBackColor = true;
+            this.Button120.Click += new System.EventHandler(this.Button120_Click);
             // 
             // Button121
             // 
@@ -1641,6 +1657,7 @@ namespace Computational_Knowledge_Engine
             this.Button121.TabIndex = 16;
             this.Button121.Text = "SiteAdvisor";
             this.Button121.UseVisualStyleBackColor = true;
+            this.Button121.Click += new System.EventHandler(this.Button121_Click);
             // 
             // Button122
             // 
@@ -1653,6 +1670,7 @@ namespace Computational_Knowledge_Engine
             this.Button122.TabIndex = 16;
             this.Button122.Text = "SafeWeb";
             this.Button122.UseVisualStyleBackColor = true;
+            this.Button122.Click += new System.EventHandler(this.Button122_Click);
             // 
             // PictureBox2
             // 
@@ -1703,6 +1721,7 @@ namespace Computational_Knowledge_Engine
             this.Button107.TabIndex = 19;
             this.Button107.Text = "Search";
             this.Button107.UseVisualStyleBackColor = true;
+            this.Button107.Click += new System.EventHandler(this.Button107_Click);
             // 
             // PictureBox5
             // 

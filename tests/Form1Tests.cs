@@ -83,5 +83,13 @@ namespace Computational_Knowledge_Engine.Tests
                 Assert.Equal("", form.TextBox3.Text);
             }
         }
+
+        [Fact]
+        public void ExitClosesTheForm()
+        {
+            var form = ShowForm();
+            form.Button74.PerformClick(); // Exit
+            Assert.True(form.IsDisposed);
+        }
     }
 }
