@@ -20,7 +20,7 @@ namespace Computational_Knowledge_Engine.Tests
             using (var form = ShowForm())
             {
                 Assert.True(form.Visible);
-                Assert.NotNull(form.Icon);
+                Assert.NotSame(new Form().Icon, form.Icon); // its own icon, not the default one
                 foreach (var picture in new[] { form.PictureBox1, form.PictureBox2, form.PictureBox3, form.PictureBox4, form.PictureBox5 })
                     Assert.NotNull(picture.Image);
                 foreach (var button in new[] { form.Button1, form.Button68, form.Button74, form.Button102, form.Button103, form.Button104,
