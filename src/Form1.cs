@@ -27,6 +27,7 @@ namespace Computational_Knowledge_Engine
         private void Button75_Click(object sender, EventArgs e)
         {
             KeyboardBox.Clear();
+            KeyboardBox.ClearUndo();
         }
 
         private void Button118_Click(object sender, EventArgs e)

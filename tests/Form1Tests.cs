@@ -55,7 +55,11 @@ namespace Computational_Knowledge_Engine.Tests
                 Assert.Equal("pi1", form.TextBox1.Text);
                 form.Button118.PerformClick(); // Undo
                 Assert.Equal("pi", form.TextBox1.Text);
+                form.Button8.PerformClick(); // 1
                 form.Button75.PerformClick(); // Clear
+                Assert.Equal("", form.TextBox1.Text);
+                form.Button8.PerformClick(); // 1
+                form.Button118.PerformClick(); // Undo
                 Assert.Equal("", form.TextBox1.Text);
             }
         }
