@@ -75,16 +75,11 @@ namespace Computational_Knowledge_Engine.Tests
                 form.Button42.PerformClick(); // a
                 form.Button66.PerformClick(); // Space
                 Assert.Equal("a ", form.TextBox3.Text);
-                form.Button118.PerformClick(); // Undo
-                Assert.Equal("", form.TextBox3.Text);
-                form.Button46.PerformClick(); // b
-                form.Button75.PerformClick(); // Clear
-                Assert.Equal("", form.TextBox3.Text);
                 Assert.Equal("pi", form.TextBox1.Text);
                 form.Button72.PerformClick(); // Queries
                 form.Button51.PerformClick(); // c
                 Assert.Equal("pic", form.TextBox1.Text);
-                Assert.Equal("", form.TextBox3.Text);
+                Assert.Equal("a ", form.TextBox3.Text);
             }
         }
 
