@@ -67,7 +67,7 @@ namespace Computational_Knowledge_Engine
 
         private void Button122_Click(object sender, EventArgs e)
         {
-            WebBrowser1.Navigate("http://safeweb.norton.com/report/show?url=" + TextBox3.Text);
+            WebBrowser1.Navigate("http://safeweb.norton.com/report/show?url=" + Uri.EscapeDataString(TextBox3.Text));
         }
 
         private void Button119_Click(object sender, EventArgs e)
